@@ -25,8 +25,7 @@ namespace tsksysauthrepproc_
             {
                 // A null control is returned for every ID, so this class supplies no control of
                 // its own.
-                IControl objCtnr = null;
-                return objCtnr;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -42,8 +41,7 @@ namespace tsksysauthrepproc_
             {
                 // An empty string is returned for every link, item and instance, so a caller
                 // cannot tell an unset item from an empty one.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -83,8 +81,7 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                IGlobalVariable objGlobalVar = null;
-                return objGlobalVar;
+                return null;
                 
             }
             catch (Exception objEx)
@@ -199,8 +196,7 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                String sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -228,8 +224,7 @@ namespace tsksysauthrepproc_
             {
                 // The plain GetContextValue answers true for every context name, while the _Start,
                 // _End and _ErrHdlr hooks below answer null.
-                Object sContextValue = true;
-                return sContextValue;
+                return true;
             }
             catch (Exception objEx)
             {
@@ -698,10 +693,9 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                IControl objCtnr = null;
                 
 
-                return objCtnr;
+                return null;
             }
             catch (Exception objEx)
             {              
@@ -715,10 +709,9 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                IControl objCtnr = null;
                 
 
-                return objCtnr;
+                return null;
             }
             catch (Exception objEx)
             {               
@@ -732,9 +725,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                IControl objCtnr = null;
                
-                return objCtnr;
+                return null;
             }
             catch (Exception objEx)
             {                
@@ -748,9 +740,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                IControl objCtnr = null;
                
-                return objCtnr;
+                return null;
             }
             catch (Exception objEx)
             {               
@@ -764,9 +755,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                IControl objCtnr = null;
                 
-                return objCtnr;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -781,9 +771,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                IControl objCtnr = null;
                
-                return objCtnr;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -804,9 +793,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                string sValue = "";
                 
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {               
@@ -820,9 +808,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                string sValue = "";
                 
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {                
@@ -835,9 +822,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                string sValue = "";
                
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {               
@@ -851,9 +837,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                string sValue = "";
                
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {                
@@ -867,10 +852,9 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                string sValue = "";
                 
 
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -883,9 +867,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                string sValue = "";
                
-                return sValue;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -906,10 +889,9 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                long iInstances = 1;
                 
 
-                return iInstances;
+                return 1;
             }
             catch (Exception objEx)
             {
@@ -924,9 +906,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                long iInstances = 1;
               
-                return iInstances;
+                return 1;
             }
             catch (Exception objEx)
             {               
@@ -940,9 +921,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                long iInstances = 1;
                 
-                return iInstances;
+                return 1;
             }
             catch (Exception objEx)
             {
@@ -957,9 +937,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                long iInstances = 1;
                
-                return iInstances;
+                return 1;
             }
             catch (Exception objEx)
             {                
@@ -973,9 +952,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                long iInstances = 1;
                 
-                return iInstances;
+                return 1;
             }
             catch (Exception objEx)
             {                
@@ -989,9 +967,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                long iInstances = 1;
                
-                return iInstances;
+                return 1;
             }
             catch (Exception objEx)
             {
@@ -1106,8 +1083,7 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                IGlobalVariable objGlobalVar = null;
-                return objGlobalVar;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -1122,8 +1098,7 @@ namespace tsksysauthrepproc_
             try
             {
 
-                IGlobalVariable objGlobalVar = null;
-                return objGlobalVar;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -1853,8 +1828,7 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                Object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception objEx)
             {             
@@ -1868,9 +1842,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                Object sContextValue = null;
                
-                return sContextValue;
+                return null;
             }
             catch (Exception objEx)
             {                
@@ -1884,9 +1857,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                Object sContextValue = null;
                
-                return sContextValue;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -1900,9 +1872,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                Object sContextValue = null;
 
-                return sContextValue;
+                return null;
             }
             catch (Exception objEx)
             {                
@@ -1916,8 +1887,7 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                Object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception objEx)
             {                
@@ -1930,9 +1900,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                Object sContextValue = null;
                 
-                return sContextValue;
+                return null;
             }
             catch (Exception objEx)
             {
@@ -2197,8 +2166,7 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                String sURL = "";
-                return sURL;
+                return "";
             }
             catch (Exception objEx)
             {
@@ -2213,9 +2181,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                String sURL = "";
                 
-                return sURL;
+                return "";
             }
             catch (Exception objEx)
             {              
@@ -2228,9 +2195,8 @@ namespace tsksysauthrepproc_
         {
             try
             {
-                String sURL = "";
                 
-                return sURL;
+                return "";
             }
             catch (Exception objEx)
             {
